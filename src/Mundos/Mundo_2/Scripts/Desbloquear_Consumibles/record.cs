@@ -31,7 +31,6 @@ public class record : MonoBehaviour
 
     private void annadir(string nuevaAccion)
     {
-        string velocista = textHistorial.text;
-        textHistorial.text = velocista + nuevaAccion+", Enemy energy: "+contador.text+"\n";
+        textHistorial.text += nuevaAccion+", Enemy energy: "+contador.text+"\n";
     }
 }
