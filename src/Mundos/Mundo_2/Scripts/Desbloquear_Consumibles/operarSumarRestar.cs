@@ -18,8 +18,7 @@ public class operarSumarRestar : MonoBehaviour
     }
     public void establecer()
     {
-        int valor = 0;
-        valor = int.Parse(contador.text);
+        int valor = int.Parse(contador.text);
         valor += sumarRestar;
         contador.text = $"{valor}";
     }
